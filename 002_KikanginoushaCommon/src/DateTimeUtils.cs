@@ -40,7 +40,7 @@ namespace KikanginoushaCommon
             var tmp = ymd.Replace("年", "/").Replace("月", "/").Replace("日", "");
             return DateTime.Parse(tmp);
         }
-        public static string ToSeirekiString(DateTime? dt)
+        public static string ToSeirekiString(this DateTime? dt)
         {
             if (dt == null) return null;
 

@@ -1,5 +1,4 @@
 using KikanginoushaCommon.Entities;
-using KikanginoushaCommon.Entities.Enum;
 using System;
 using System.Collections.Generic;
 

@@ -16,6 +16,14 @@ namespace KikanginoushaCommon
         public static readonly Kouji HskHoka = new Kouji(3, "標識・その他設置工事");
         public static readonly Kouji HyjHoka = new Kouji(4, "路面標示・その他設置工事");
 
+        /// <summary>
+        /// Values of is_shokuchou_hsk / is_shokuchou_hyj: 1 marks foreman work.
+        /// </summary>
+        public enum ShokuchouFlg
+        {
+            Shokuchou = 1,
+        }
+
         private Kouji(int kubun, string text)
             : base(kubun, text)
         { }

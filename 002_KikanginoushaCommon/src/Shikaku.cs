@@ -24,5 +24,12 @@ namespace KikanginoushaCommon
         DobokuGijutusha = 15,
         SettiShindanshi = 17,
         HyoshikiTenkenShindanshi = 18,
+        TenkenKanriShidousha = 19,
+        TenkenBousui = 20,
+        TenkenKakegurumaGaishou = 21,
+        TenkenShunkobu = 22,
+        TenkenShusokuhou = 23,
+        TenkenJushinkuhou = 24,
+        Kyokunin = 25,
     }
 }

@@ -1,4 +1,3 @@
-using KikanginoushaCommon.DbConnection;
 using KikanginoushaCommon;
 using KikanginoushaCommon.Entities;
 

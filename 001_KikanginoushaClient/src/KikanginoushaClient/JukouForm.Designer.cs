@@ -2434,6 +2434,7 @@ namespace KikanginoushaClient
         private System.Windows.Forms.Label label54;
         private System.Windows.Forms.Label label27;
         private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label23;
         private System.Windows.Forms.Panel panel6;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox txtSaiJukenNum;

@@ -272,7 +272,7 @@ namespace KikanginoushaClient
                 return;
             }
             
-            T_KAISAI kaisaiData = service.GetKaisaiData(currentJukou);
+            Kaisai kaisaiData = service.GetKaisaiData(currentJukou);
             // Stops before any file work when no matching session record exists.
             if (kaisaiData == null)
             {

@@ -178,7 +178,7 @@ namespace KikanginoushaClient
                 }
                 // The optional JSON may be null or may lack either renewal entry. Each entry is
                 // filled only when present.
-                var optional = JsonConverter.DeserializeObject<SaikoufuOptionalJson>(this.currentJukou.optional);
+                var optional = Newtonsoft.Json.JsonConvert.DeserializeObject<SaikoufuOptionalJson>(this.currentJukou.optional);
                 if (optional?.koushin_jukou_rireki_hsk != null)
                 {
                     txtKoushinHirekiHskYear.Text = optional.koushin_jukou_rireki_hsk.Year.ToString();
@@ -301,7 +301,7 @@ namespace KikanginoushaClient
             {
                 optional.koushin_jukou_rireki_hyj = new KoushinJukouRireki(txtKoushinHirekiHyjYear.Text, txtKoushinHirekiHyjKai.Text);
             }
-            this.currentJukou.optional = JsonConverter.SerializeObject(optional);
+            this.currentJukou.optional = Newtonsoft.Json.JsonConvert.SerializeObject(optional);
             // Index 1 is the "取得済" item and index 0 is "未取得", following the designer item order.
             // setJukouData maps back the same way.
             this.currentJukou.shuningijutsusha_kubun = new ShuninGinousha(cmbShuninHsk.SelectedIndex == 1 , cmbShuninHyj.SelectedIndex == 1).Value;

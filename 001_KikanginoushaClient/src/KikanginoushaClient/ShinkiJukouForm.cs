@@ -532,7 +532,7 @@ namespace KikanginoushaClient
 			System.Windows.Forms.Label label77;
 			System.Windows.Forms.Label label3;
 			System.Windows.Forms.Label label5;
-			System.Windows.Forms.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ShinkiJukouForm));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ShinkiJukouForm));
 			this.cmbShunin = new System.Windows.Forms.ComboBox();
 			this.cdbKigenYmd = new KikanginoushaClient.CustomDateBox();
 			this.cdbShuryouYmd = new KikanginoushaClient.CustomDateBox();

@@ -684,7 +684,7 @@ namespace KikanginoushaExcelCreator
                     var offsetWidth = 5;
                     var offsetHeight = 0;
                     xpic.SetPosition(row - 1, offsetWidth, col - 1, offsetHeight);
-                    xpic.SetSize2(w, h);
+                    xpic.SetSize(w, h);
                 }
             } catch (Exception e) {
                 logger.Error(e);
@@ -739,7 +739,7 @@ namespace KikanginoushaExcelCreator
                     // EPPlus positions are zero-based, so the one-based row and column are shifted
                     // down by one. The offsets are pixels inside that cell.
                     xpic.SetPosition(row - 1, rowOffset, col - 1, colOffset);
-                    xpic.SetSize2(w, h);
+                    xpic.SetSize(w, h);
                 }
             } catch (Exception e) {
                 logger.Error(e);
@@ -786,7 +786,7 @@ namespace KikanginoushaExcelCreator
                         height = (int)(height * density);
                     }
 
-                    xpic.SetSize2(width, height);
+                    xpic.SetSize(width, height);
                 }
             } catch (Exception e) {
                 logger.Error(e);

@@ -117,7 +117,7 @@ namespace KikanginoushaExcelCreator
 			}
 			// Deserialized once and reused for both the hsk and hyj rows; each use checks for null
 			// first.
-			SaikoufuOptionalJson optional = JsonConverter.DeserializeObject<SaikoufuOptionalJson>(jukou.optional);
+			SaikoufuOptionalJson optional = Newtonsoft.Json.JsonConvert.DeserializeObject<SaikoufuOptionalJson>(jukou.optional);
 			// The prior-course year and session are written only when the optional data holds a
 			// record for that course type.
 			if (optional != null && optional.koushin_jukou_rireki_hsk != null)

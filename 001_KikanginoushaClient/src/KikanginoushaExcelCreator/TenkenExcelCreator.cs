@@ -105,7 +105,7 @@ namespace KikanginoushaExcelCreator {
 			sheet.Cells["N7"].Value = kaisaiData.JukouSchedule;
 			sheet.Cells["D8"].Value = shimeiKana;
 			sheet.Cells["D9"].Value = shimei;
-			sheet.Cells["D10"].Value = birthday.ToWarekiNengouYear();
+			sheet.Cells["D10"].Value = DateTimeUtils.ToWarekiNengouYear(birthday);
 			sheet.Cells["K10"].Value = birthday.Month;
 			sheet.Cells["O10"].Value = birthday.Day;
 			sheet.Cells["S10"].Value = age;

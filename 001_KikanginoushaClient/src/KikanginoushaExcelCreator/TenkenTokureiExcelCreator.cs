@@ -97,7 +97,7 @@ namespace KikanginoushaExcelCreator
             sheet.Cells["AB22"].Value = jukou.juryou_memo;
             // Only the first Kyokunin qualification is shown. With none in the list, P24 and AA24
             // keep their template contents.
-            var shikakuKyokunin = shikakuList.FirstOrDefault(s => s.shikaku_kubun == Shikaku.Kyokunin);
+            var shikakuKyokunin = shikakuList.FirstOrDefault(s => s.shikaku_kubun == (int)Shikaku.Kyokunin);
             if (shikakuKyokunin != null)
             {
                 sheet.Cells["P24"].Value = DateTimeUtils.ToSeirekiWarekiYmd(shikakuKyokunin.shikaku_shutoku);

@@ -1,5 +1,4 @@
 using KikanginoushaCommon.Entities;
-using KikanginoushaCommon.Entities.Enum;
 
 namespace KikanginoushaCommon.Model
 {

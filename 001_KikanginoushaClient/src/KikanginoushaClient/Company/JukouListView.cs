@@ -1,5 +1,4 @@
 using KikanginoushaCommon;
-using KikanginoushaCommon.DbConnection;
 using KikanginoushaCommon.Entities;
 using System.Windows.Forms;
 

@@ -1,9 +1,6 @@
 using System;
-using KikanginoushaClient.Honbu.Util;
-using KikanginoushaClient.Util;
 using KikanginoushaCommon;
 using KikanginoushaCommon.Entities;
-using KikanginoushaCommon.Properties;
 
 namespace KikanginoushaClient.Honbu
 {

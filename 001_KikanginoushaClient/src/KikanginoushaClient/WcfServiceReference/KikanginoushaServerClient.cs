@@ -76,13 +76,13 @@ namespace KikanginoushaClient.WcfServiceReference {
             return base.Channel.GetAllCompanies(token);
         }
         public System.Threading.Tasks.Task<System.Collections.Generic.List<KikanginoushaCommon.Entities.M_COMPANY>> GetAllCompaniesAsync(KikanginoushaCommon.Model.MyToken token) {
-            return base.Channel.GetAllCompaniesAsync(token);
+            var ch = base.Channel; return System.Threading.Tasks.Task.Run(() => ch.GetAllCompanies(token));
         }
         public System.Collections.Generic.List<KikanginoushaCommon.Entities.T_JUKOU> SearchJukouList(KikanginoushaCommon.Model.MyToken token, KikanginoushaCommon.Model.JukouSearchCondition condition) {
             return base.Channel.SearchJukouList(token, condition);
         }
         public System.Threading.Tasks.Task<System.Collections.Generic.List<KikanginoushaCommon.Entities.T_JUKOU>> SearchJukouListAsync(KikanginoushaCommon.Model.MyToken token, KikanginoushaCommon.Model.JukouSearchCondition condition) {
-            return base.Channel.SearchJukouListAsync(token, condition);
+            var ch = base.Channel; return System.Threading.Tasks.Task.Run(() => ch.SearchJukouList(token, condition));
         }
         public KikanginoushaCommon.Entities.M_KAISAIBI UpdateKaisai(KikanginoushaCommon.Model.MyToken token, KikanginoushaCommon.Entities.M_KAISAIBI kaisaibi) {
             return base.Channel.UpdateKaisai(token, kaisaibi);

@@ -18,12 +18,12 @@ namespace KikanginoushaClient.Honbu.JukouForm
         private form.TableLayoutPanel tableLayoutPanel3;
         private form.TextBox txtSaijukenJukouNum;
         private form.TextBox txtShuryouNum;
-        private JukouForm.JukouFormUserView userView;
-        private JukouForm.JukouFormKeirekiView keirekiView;
+        private KikanginoushaClient.JukouFormUserView userView;
+        private KikanginoushaClient.JukouFormKeirekiView keirekiView;
 
         private form.TextBox txtJukouNen;
         private form.TextBox txtJukouKai;
-        private JukouForm.JukouFormPhoto photoView;
+        private KikanginoushaClient.JukouFormPhoto photoView;
         private form.Button btnExport;
         private form.Button btnSave;
         private form.TextBox txtSaijukenJukouNen;
@@ -105,8 +105,8 @@ namespace KikanginoushaClient.Honbu.JukouForm
             this.txtJukouKubun = new System.Windows.Forms.TextBox();
             this.txtJukouNum = new System.Windows.Forms.TextBox();
             this.txtSaijukenJukouNum = new System.Windows.Forms.TextBox();
-            this.userView = new JukouForm.JukouFormUserView();
-            this.keirekiView = new JukouForm.JukouFormKeirekiView();
+            this.userView = new KikanginoushaClient.JukouFormUserView();
+            this.keirekiView = new KikanginoushaClient.JukouFormKeirekiView();
             this.photoView = new JukouFormPhoto();
             this.btnExport = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
@@ -635,7 +635,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
             this.userView.Size = new System.Drawing.Size(614, 200);
             this.userView.TabIndex = 51;
             this.userView.TabStop = false;
-            this.userView.ValueChanged += new JukouForm.JukouFormUserView.ValueChangedHandler(this.inputValueChanged);
+            this.userView.ValueChanged += new KikanginoushaClient.JukouFormUserView.ValueChangedHandler(this.inputValueChanged);
             // 
             // keirekiView
             // 

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using KikanginoushaClient.Honbu.IinkaiKaiinForm;
 using KikanginoushaClient.Service;
 using KikanginoushaCommon;
 using KikanginoushaCommon.Entities;

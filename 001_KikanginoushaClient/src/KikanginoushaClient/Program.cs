@@ -1,0 +1,23 @@
+using System;
+using System.Windows.Forms;
+
+namespace KikanginoushaClient
+{
+    static class Program
+    {
+        /// <summary>
+        /// The folder of the exe, where the user settings are kept.
+        /// </summary>
+        public static readonly string AppBaseDir = AppDomain.CurrentDomain.BaseDirectory;
+
+        public static string VersionInfo => "ver." + Application.ProductVersion;
+
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new LoginForm());
+        }
+    }
+}
