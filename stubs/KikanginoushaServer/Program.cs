@@ -53,6 +53,7 @@ namespace KikanginoushaServer
             builder.Services.AddSingleton<IKikanginoushaServer, KikanginoushaServerService>();
 
             var app = builder.Build();
+            // The cast picks SoapCore's middleware overload; WebApplication also matches the routing one.
             ((IApplicationBuilder)app).UseSoapEndpoint<IKikanginoushaServer>("/KikanginoushaServer.svc", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             await app.StartAsync();
             Console.WriteLine($"listening on http://127.0.0.1:{port}/KikanginoushaServer.svc (store {dataPath})");
