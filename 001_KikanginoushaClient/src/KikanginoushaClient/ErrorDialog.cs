@@ -58,7 +58,7 @@ namespace KikanginoushaClient
             MaximizeBox = false;
             MinimizeBox = false;
             Name = "ErrorDialog";
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             Text = Messages.ExceptionError;
             ResumeLayout(false);
             PerformLayout();

@@ -149,7 +149,7 @@ namespace KikanginoushaClient
             MaximizeBox = false;
             MinimizeBox = false;
             Name = "ExportDialog";
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             ResumeLayout(false);
             PerformLayout();
         }

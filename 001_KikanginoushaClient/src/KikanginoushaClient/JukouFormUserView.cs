@@ -81,15 +81,15 @@ namespace KikanginoushaClient
         }
 
         /// <summary>
-        /// Adds one row of the table: its caption and the label that shows the value.
+        /// Adds a caption and the label that shows its value to the table, two to a row; a value
+        /// may take the rest of its row.
         /// </summary>
-        private Label addRow(string caption)
+        private Label addItem(string caption, int column, int row, int span = 1)
         {
-            var row = tableLayoutPanel.RowCount++;
-            tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 18F));
-            tableLayoutPanel.Controls.Add(new Label { Text = caption, AutoSize = true, Margin = new Padding(2) }, 0, row);
-            var value = new Label { AutoSize = true, Margin = new Padding(2) };
-            tableLayoutPanel.Controls.Add(value, 1, row);
+            tableLayoutPanel.Controls.Add(new Label { Text = caption, Dock = DockStyle.Fill, Margin = new Padding(2) }, column, row);
+            var value = new Label { Dock = DockStyle.Fill, Margin = new Padding(2), AutoEllipsis = true };
+            tableLayoutPanel.Controls.Add(value, column + 1, row);
+            tableLayoutPanel.SetColumnSpan(value, span);
             return value;
         }
 
@@ -102,23 +102,28 @@ namespace KikanginoushaClient
             // 
             // tableLayoutPanel
             // 
-            tableLayoutPanel.ColumnCount = 2;
-            tableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 90F));
-            tableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            tableLayoutPanel.ColumnCount = 4;
+            tableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 75F));
+            tableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+            tableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 75F));
+            tableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+            tableLayoutPanel.RowCount = 7;
+            for (int i = 0; i < tableLayoutPanel.RowCount; i++)
+                tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
             tableLayoutPanel.Location = new Point(0, 0);
             tableLayoutPanel.Name = "tableLayoutPanel";
-            tableLayoutPanel.Size = new Size(605, 172);
-            lbShimeiKana = addRow("フリガナ");
-            lbShimei = addRow("氏名");
-            lbBirth = addRow("生年月日");
-            lbAddress = addRow("住所");
-            lbTel = addRow("電話番号");
-            lbEmail = addRow("メール");
-            lbGakureki = addRow("最終学歴");
-            lbCompany = addRow("勤務先");
-            lbCompanyAddress = addRow("勤務先住所");
-            lbCompanyTel = addRow("勤務先電話");
-            lbDaihyou = addRow("代表者");
+            tableLayoutPanel.Size = new Size(605, 170);
+            lbShimeiKana = addItem("フリガナ", 0, 0);
+            lbBirth = addItem("生年月日", 2, 0);
+            lbShimei = addItem("氏名", 0, 1);
+            lbTel = addItem("電話番号", 2, 1);
+            lbAddress = addItem("住所", 0, 2, 3);
+            lbEmail = addItem("メール", 0, 3, 3);
+            lbGakureki = addItem("最終学歴", 0, 4, 3);
+            lbCompany = addItem("勤務先", 0, 5);
+            lbDaihyou = addItem("代表者", 2, 5);
+            lbCompanyAddress = addItem("勤務先住所", 0, 6);
+            lbCompanyTel = addItem("勤務先電話", 2, 6);
             // 
             // lbSofusaki
             // 

@@ -15,6 +15,9 @@ namespace KikanginoushaClient
         [STAThread]
         static void Main()
         {
+            // Under Mono a synchronous WCF call made on a thread that holds the Windows Forms
+            // synchronization context can wait forever for its reply, so none is installed.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new LoginForm());
