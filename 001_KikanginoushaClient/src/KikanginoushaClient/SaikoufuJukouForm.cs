@@ -243,7 +243,7 @@ namespace KikanginoushaClient
             // its associated application.
             if (filePath != null)
             {
-                Process.Start(filePath);
+                ExportedFile.Open(filePath);
             }
             else
             {

@@ -344,7 +344,7 @@ namespace KikanginoushaClient
                 string filePath = excelCreator.exportExcel(dialog.OutputFolder, dialog.ExportType);
 
                 // 申込書を開く
-                if (filePath != null) System.Diagnostics.Process.Start(filePath);
+                if (filePath != null) ExportedFile.Open(filePath);
                 else Messages.ShowErrorMessageBox(Messages.ExceptionError);
             }
             else if (currentJukou.Is(MoushikomiKubun.TenkenShinki))
@@ -370,7 +370,7 @@ namespace KikanginoushaClient
                         System.IO.File.Move(path, outputFilePath);
 
                         // 申込書を開く
-                        System.Diagnostics.Process.Start(outputFilePath);
+                        ExportedFile.Open(outputFilePath);
                     }
 
                     // 実務経歴ダウンロード
@@ -382,7 +382,7 @@ namespace KikanginoushaClient
                         System.IO.File.Move(path, outputFilePath);
 
                         // 実務経歴を開く
-                        System.Diagnostics.Process.Start(outputFilePath);
+                        ExportedFile.Open(outputFilePath);
                     }
                 }
                 catch (Exception e1)
