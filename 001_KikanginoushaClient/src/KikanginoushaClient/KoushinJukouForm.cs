@@ -246,7 +246,7 @@ namespace KikanginoushaClient
                     // Moving rather than copying leaves no temporary file behind. Process.Start
                     // opens the PDF with its associated viewer.
                     File.Move(tmpFilePath, exportFilePath);
-                    Process.Start(exportFilePath);
+                    ExportedFile.Open(exportFilePath);
                 }
 
                 // 実務経験
@@ -256,7 +256,7 @@ namespace KikanginoushaClient
                     var exportFileName = $"実務経験_{currentJukou.shimei_sei}{currentJukou.shimei_mei}_{DateTime.Now.ToString("yyyyMMddHHmmss")}.pdf";
                     var exportFilePath = System.IO.Path.Combine(dlg.OutputFolder, exportFileName);
                     File.Move(tmpFilePath, exportFilePath);
-                    Process.Start(exportFilePath);
+                    ExportedFile.Open(exportFilePath);
                 }
             }
             catch (Exception ex)

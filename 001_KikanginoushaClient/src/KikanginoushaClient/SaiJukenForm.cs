@@ -294,7 +294,7 @@ namespace KikanginoushaClient
                     var file = Path.Combine(dialog.OutputFolder, fileName);
                     File.Move(tmpPdfFile, file);
                     // Opens the moved file with the viewer Windows associates with .pdf.
-                    Process.Start(file);
+                    ExportedFile.Open(file);
                 }
             }
             catch (Exception excepction)

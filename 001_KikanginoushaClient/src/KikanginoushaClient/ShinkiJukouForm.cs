@@ -265,7 +265,7 @@ namespace KikanginoushaClient
                     string entryPdfName = string.Format("新規講習_{0}{1}_{2}.pdf", this.currentJukou.shimei_sei, this.currentJukou.shimei_mei, DateTime.Now.ToString("yyyyMMddHHmmss"));
                     string entryPdfPath = Path.Combine(dialog.OutputFolder, entryPdfName);
                     File.Move(entryFilepath, entryPdfPath);
-                    Process.Start(entryPdfPath);
+                    ExportedFile.Open(entryPdfPath);
                 }
 
                 if (dialog.ExportType.HasFlag(KikanginoushaExcelCreator.ExportType.KeirekiSheet))
@@ -274,7 +274,7 @@ namespace KikanginoushaClient
                     string keirekiPdfName = string.Format("実務経験_{0}{1}_{2}.pdf", currentJukou.shimei_sei, currentJukou.shimei_mei, DateTime.Now.ToString("yyyyMMddHHmmss"));
                     string keirekiPdfPath = Path.Combine(dialog.OutputFolder, keirekiPdfName);
                     File.Move(keirekiFilepath, keirekiPdfPath);
-                    Process.Start(keirekiPdfPath);
+                    ExportedFile.Open(keirekiPdfPath);
                 }
 			}
 			catch (Exception ex)

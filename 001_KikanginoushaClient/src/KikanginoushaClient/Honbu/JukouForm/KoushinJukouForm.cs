@@ -147,7 +147,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
                     // The downloaded file is moved, not copied, into the chosen folder, then
                     // opened with the default PDF handler.
                     File.Move(exportFilePath, moveFilePath);
-                    Process.Start(moveFilePath);
+                    ExportedFile.Open(moveFilePath);
                 }
                 if (dialog.ExportType.HasFlag(ExportType.KeirekiSheet))
                 {
@@ -155,7 +155,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
                     var fileName = String.Format("実務経験_{0}{1}_{2}.pdf", currentJukou.shimei_sei, currentJukou.shimei_mei, DateTime.Now.ToString("yyyyMMddHHmmss"));
                     var moveFilePath = Path.Combine(dialog.OutputFolder, fileName);
                     File.Move(exportFilePath, moveFilePath);
-                    Process.Start(moveFilePath);
+                    ExportedFile.Open(moveFilePath);
                 }
             }
             catch (Exception ex)

@@ -152,7 +152,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
                     // and shows the download error.
                     File.Move(sourceFileName, filePath);
 
-                    system.Diagnostics.Process.Start(filePath);
+                    ExportedFile.Open(filePath);
                 }
 
             }

@@ -141,7 +141,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
                     // File.Move throws if the target already exists; the catch below then skips
                     // any remaining sheet, and a sheet already moved stays in the folder.
                     File.Move(path, exportPath);
-                    Process.Start(exportPath);
+                    ExportedFile.Open(exportPath);
                 }
 
                 if (dialog.ExportType.HasFlag(ExportType.KeirekiSheet)) {
@@ -150,7 +150,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
                     var exportPath = Path.Combine(dialog.OutputFolder, fileName);
 
                     File.Move(path, exportPath);
-                    Process.Start(exportPath);
+                    ExportedFile.Open(exportPath);
                 }
             }
             catch (Exception error) {
