@@ -1,0 +1,106 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KikanginoushaClient;
+using KikanginoushaClient.Domain;
+using KikanginoushaClient.Service;
+using KikanginoushaCommon;
+using KikanginoushaCommon.Entities;
+using Xunit;
+
+namespace KikanginoushaTests
+{
+    /// <summary>
+    /// The company's application forms save through their own handlers against the stand-in.
+    /// </summary>
+    public class JukouFormTests
+    {
+        private static readonly M_LOGIN login = new ServerService().Login("company1", "company1234");
+
+        private static void ChoosePhoto(Form form)
+        {
+            var photo = Path.Combine(Path.GetTempPath(), "photo-test.png");
+            using (var bitmap = new System.Drawing.Bitmap(30, 40)) bitmap.Save(photo);
+            var photoView = FormDriver.Field<JukouFormPhoto>(form, "photoView");
+            typeof(JukouFormPhoto).GetMethod("setImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(photoView, new object[] { photo });
+        }
+
+        [Fact]
+        public void ShinkiFormSavesWithPhotoAndRefusesTheSameYearAndKaiTwice()
+        {
+            var user = new ServerService(login).GetUsersByCompany(1).Last();
+            var year = 2100 + (int)(DateTime.Now.Ticks % 800);
+            Func<ShinkiJukouForm> fill = () =>
+            {
+                var form = FormDriver.Open(() => new ShinkiJukouForm(login, user.user_id));
+                FormDriver.Field<TextBox>(form, "txtJukouNen").Text = year.ToString();
+                FormDriver.Field<TextBox>(form, "txtJukouKai").Text = "1";
+                FormDriver.Field<ComboBox>(form, "cmbJukouKubun").SelectedIndex = 1;
+                return form;
+            };
+
+            var first = fill();
+            Assert.Equal(new[] { Messages.InputErrPhoto }, FormDriver.Click(first, "btnSave"));
+            ChoosePhoto(first);
+            Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(first, "btnSave"));
+            var saved = new ServerService(login).GetJukouList(user.user_id).Single(j => j.jukou_year == year);
+            Assert.Equal(new object[] { MoushikomiKubun.Shinki.Kubun, JukouKubun.Hyj, 1, user.Shimei }, new object[] { saved.moushikomi_kubun, saved.jukou_kubun, saved.kaijou_id, saved.Shimei });
+            Assert.True(File.Exists(MyImageFolder.GetImagePath(saved)));
+            Assert.Equal(File.ReadAllBytes(MyImageFolder.GetImagePath(saved)), new ServerService(login).DownloadImage(saved));
+            first.Close();
+
+            var second = fill();
+            ChoosePhoto(second);
+            Assert.Equal(new[] { Messages.WarnSaveDuplicate }, FormDriver.Click(second, "btnSave"));
+            FormDriver.Messages(second.Close, DialogResult.Yes);
+        }
+    
+        [Fact]
+        public void SaiJukenFormSavesTheReExamOfAnEarlierCourse()
+        {
+            var user = new ServerService(login).GetUsersByCompany(1).First();
+            var form = FormDriver.Open(() => new SaiJukenForm(login, user.user_id));
+            FormDriver.Field<TextBox>(form, "txtJukouNen").Text = "2090";
+            FormDriver.Field<TextBox>(form, "txtJukouKai").Text = "2";
+            FormDriver.Field<ComboBox>(form, "cmbJukouKubun").SelectedIndex = 0;
+            FormDriver.Field<TextBox>(form, "txtSaijukenJukouNen").Text = "2089";
+            FormDriver.Field<TextBox>(form, "txtSaijukenJukouKai").Text = "1";
+            FormDriver.Field<TextBox>(form, "txtSaijukenJukouNum").Text = "891001-00001";
+            ChoosePhoto(form);
+
+            Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(form, "btnSave"));
+            var saved = new ServerService(login).GetJukouList(user.user_id).Single(j => j.jukou_year == 2090);
+            Assert.Equal(new object[] { MoushikomiKubun.SaiJuken.Kubun, 2089, "891001-00001" }, new object[] { saved.moushikomi_kubun, saved.saijuken_year, saved.saijuken_jukou_num });
+            FormDriver.Messages(form.Close, DialogResult.Yes);
+        }
+
+        [Fact]
+        public void KoushinFormSavesAVenueOfTheKaisaiListAndExportsBothPdfs()
+        {
+            var user = new ServerService(login).GetUsersByCompany(1).First();
+            var form = FormDriver.Open(() => new KoushinJukouForm(login, user.user_id));
+            FormDriver.Field<ComboBox>(form, "cmbJukouKai").SelectedValue = 1;
+            FormDriver.Handle(form, "cmbJukouKai_SelectionChangeCommitted");
+            FormDriver.Field<ComboBox>(form, "cmbJukouKubun").SelectedValue = JukouKubun.Hsk;
+            FormDriver.Handle(form, "cmbJukouKubun_SelectionChangeCommitted");
+            var kaijou = FormDriver.Field<ComboBox>(form, "cmbKaijou");
+            Assert.Equal(new[] { 1, 2 }, kaijou.Items.Cast<System.Collections.Generic.KeyValuePair<int, string>>().Select(i => i.Key).OrderBy(k => k).ToArray());
+            kaijou.SelectedValue = 2;
+            FormDriver.Field<TextBox>(form, "txtShuryouNum").Text = "261001-00001";
+            ChoosePhoto(form);
+            Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(form, "btnSave"));
+
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid())).FullName;
+            FormDriver.Click(form, "btnExport", DialogResult.OK, dialog =>
+            {
+                FormDriver.Field<TextBox>(dialog, "txtOutputFolder").Text = folder;
+                dialog.DialogResult = DialogResult.OK;
+            });
+            var pdfs = Directory.GetFiles(folder);
+            Assert.Equal(2, pdfs.Length);
+            Assert.All(pdfs, pdf => Assert.StartsWith("%PDF", File.ReadAllText(pdf).Substring(0, 4)));
+            form.Close();
+        }
+    }
+}
