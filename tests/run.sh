@@ -6,7 +6,9 @@ cd "$(dirname "$0")/.."
 dotnet build Kikanginousha.slnx -nologo -v q
 port=18081
 work=$(mktemp -d)
-dotnet stubs/KikanginoushaServer/bin/Debug/net10.0/KikanginoushaServer.dll --port $port --data "$work/store.json" >"$work/server.log" 2>&1 &
+# A copy of its own, so that the photos it keeps beside itself are the tests' own too.
+cp -r stubs/KikanginoushaServer/bin/Debug/net10.0 "$work/server"
+dotnet "$work/server/KikanginoushaServer.dll" --port $port --data "$work/store.json" >"$work/server.log" 2>&1 &
 server=$!
 trap 'kill $server 2>/dev/null || true; rm -rf "$work"' EXIT
 for i in $(seq 100); do grep -q listening "$work/server.log" && break; sleep 0.2; done

@@ -4,6 +4,10 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
+// One test at a time: message boxes are found among all open forms, and the tests share the
+// stand-in's data.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace KikanginoushaTests
 {
     /// <summary>
