@@ -15,6 +15,10 @@ namespace KikanginoushaClient
         [STAThread]
         static void Main()
         {
+            // The forms call the server synchronously on the UI thread. Under Mono such a call at
+            // times waits for a continuation queued to the WinForms synchronization context, that
+            // is to the very thread that waits, and hangs; without the context it returns.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new LoginForm());
