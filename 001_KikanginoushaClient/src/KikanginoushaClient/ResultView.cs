@@ -14,7 +14,7 @@ namespace KikanginoushaClient
         {
             get
             {
-                return "kari";
+                return KikanginoushaCommon.MoushikomiKubun.GetName(jukou.moushikomi_kubun);
             }
         }
 
