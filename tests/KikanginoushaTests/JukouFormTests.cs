@@ -91,15 +91,64 @@ namespace KikanginoushaTests
             ChoosePhoto(form);
             Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(form, "btnSave"));
 
+            var pdfs = Directory.GetFiles(Export(form));
+            Assert.Equal(2, pdfs.Length);
+            Assert.All(pdfs, pdf => Assert.StartsWith("%PDF", File.ReadAllText(pdf).Substring(0, 4)));
+            form.Close();
+        }
+    
+        /// <summary>
+        /// Clicks the export button and answers its dialog with a new folder; gives that folder.
+        /// </summary>
+        private static string Export(Form form)
+        {
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid())).FullName;
             FormDriver.Click(form, "btnExport", DialogResult.OK, dialog =>
             {
                 FormDriver.Field<TextBox>(dialog, "txtOutputFolder").Text = folder;
                 dialog.DialogResult = DialogResult.OK;
             });
-            var pdfs = Directory.GetFiles(folder);
-            Assert.Equal(2, pdfs.Length);
-            Assert.All(pdfs, pdf => Assert.StartsWith("%PDF", File.ReadAllText(pdf).Substring(0, 4)));
+            return folder;
+        }
+
+        [Fact]
+        public void SaikoufuFormSavesTheRenewalHistoryAndExportsTheWorkbook()
+        {
+            var user = new ServerService(login).GetUsersByCompany(1).First();
+            var form = FormDriver.Open(() => new SaikoufuJukouForm(login, user.user_id));
+            FormDriver.Field<ComboBox>(form, "cmbJukouKubun").SelectedValue = JukouKubun.Hsk;
+            FormDriver.Field<TextBox>(form, "txtShuryouNum").Text = "151001-00009";
+            FormDriver.Field<CustomDateBox>(form, "cdbHskShuryou").DateValue = new DateTime(2010, 4, 1);
+            FormDriver.Field<CustomDateBox>(form, "cdbHskKigen").DateValue = new DateTime(2023, 3, 31);
+            FormDriver.Field<TextBox>(form, "txtKoushinHirekiHskYear").Text = "2019";
+            FormDriver.Field<TextBox>(form, "txtKoushinHirekiHskKai").Text = "3";
+            ChoosePhoto(form);
+            Assert.Equal(new[] { Messages.InputError }, FormDriver.Click(form, "btnSave"));
+            FormDriver.Field<TextBox>(form, "txtKoushinHirekiHskKai").Text = "2";
+            Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(form, "btnSave"));
+
+            var saved = new ServerService(login).GetJukouList(user.user_id).Single(j => j.shuryou_num == "151001-00009");
+            Assert.Equal(2019, Newtonsoft.Json.JsonConvert.DeserializeObject<SaikoufuOptionalJson>(saved.optional).koushin_jukou_rireki_hsk.Year);
+            Assert.Single(Directory.GetFiles(Export(form), "*.xlsx"));
+            form.Close();
+        }
+
+        [Fact]
+        public void TenkenFormSavesASpecialCourseAtAVenueOfTheYearAndExportsTheWorkbook()
+        {
+            var user = new ServerService(login).GetUsersByCompany(1).First();
+            var form = FormDriver.Open(() => new TenkenShinkiForm(login, user.user_id));
+            FormDriver.Field<ComboBox>(form, "cmbMoushikomiKubun").SelectedValue = MoushikomiKubun.TenkenTokurei;
+            FormDriver.Field<TextBox>(form, "txtJukouNen").Text = DateTime.Today.Year.ToString();
+            var kaijou = FormDriver.Field<ComboBox>(form, "cmbKaijou");
+            Assert.Equal(new[] { 1, 3 }, kaijou.Items.Cast<System.Collections.Generic.KeyValuePair<int, string>>().Select(i => i.Key).OrderBy(k => k).ToArray());
+            kaijou.SelectedValue = 3;
+            ChoosePhoto(form);
+            Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(form, "btnSave"));
+
+            var saved = new ServerService(login).GetJukouList(user.user_id).Single(j => j.Is(MoushikomiKubun.TenkenTokurei));
+            Assert.Equal(new object[] { JukouKubun.Tenken, 3 }, new object[] { saved.jukou_kubun, saved.kaijou_id });
+            Assert.Single(Directory.GetFiles(Export(form), "*.xlsx"));
             form.Close();
         }
     }
