@@ -57,22 +57,30 @@ namespace KikanginoushaTests
         }
     
         [Fact]
-        public void SaiJukenFormSavesTheReExamOfAnEarlierCourse()
+        public void SaiJukenFormSavesTheReExamOfAnEarlierCourseOncePerSession()
         {
             var user = new ServerService(login).GetUsersByCompany(1).First();
-            var form = FormDriver.Open(() => new SaiJukenForm(login, user.user_id));
-            FormDriver.Field<TextBox>(form, "txtJukouNen").Text = "2090";
-            FormDriver.Field<TextBox>(form, "txtJukouKai").Text = "2";
-            FormDriver.Field<ComboBox>(form, "cmbJukouKubun").SelectedIndex = 0;
-            FormDriver.Field<TextBox>(form, "txtSaijukenJukouNen").Text = "2089";
-            FormDriver.Field<TextBox>(form, "txtSaijukenJukouKai").Text = "1";
-            FormDriver.Field<TextBox>(form, "txtSaijukenJukouNum").Text = "891001-00001";
-            ChoosePhoto(form);
+            Func<SaiJukenForm> fill = () =>
+            {
+                var form = FormDriver.Open(() => new SaiJukenForm(login, user.user_id));
+                FormDriver.Field<TextBox>(form, "txtJukouNen").Text = "2090";
+                FormDriver.Field<TextBox>(form, "txtJukouKai").Text = "2";
+                FormDriver.Field<ComboBox>(form, "cmbJukouKubun").SelectedIndex = 0;
+                FormDriver.Field<TextBox>(form, "txtSaijukenJukouNen").Text = "2089";
+                FormDriver.Field<TextBox>(form, "txtSaijukenJukouKai").Text = "1";
+                FormDriver.Field<TextBox>(form, "txtSaijukenJukouNum").Text = "891001-00001";
+                ChoosePhoto(form);
+                return form;
+            };
 
-            Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(form, "btnSave"));
+            var first = fill();
+            Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(first, "btnSave"));
             var saved = new ServerService(login).GetJukouList(user.user_id).Single(j => j.jukou_year == 2090);
             Assert.Equal(new object[] { MoushikomiKubun.SaiJuken.Kubun, 2089, "891001-00001" }, new object[] { saved.moushikomi_kubun, saved.saijuken_year, saved.saijuken_jukou_num });
-            FormDriver.Messages(form.Close, DialogResult.Yes);
+            first.Close();
+            var second = fill();
+            Assert.Equal(new[] { Messages.WarnSaveDuplicate }, FormDriver.Click(second, "btnSave"));
+            FormDriver.Messages(second.Close, DialogResult.Yes);
         }
 
         [Fact]

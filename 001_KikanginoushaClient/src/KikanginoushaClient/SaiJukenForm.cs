@@ -417,12 +417,12 @@ namespace KikanginoushaClient
             var year = int.Parse(txtJukouNen.Text);
             var kai = int.Parse(txtJukouKai.Text);
 
-            // Matches an existing entry of this user with the same year and round for which
-            // MoushikomiKubun.Shinki.Equals holds. Edits of saved entries skip this check.
+            // Matches an existing re-exam entry of this user with the same year and round. Edits of
+            // saved entries skip this check.
             return service.GetJukouList(currentUser.user_id)
                 .Any(jukou => jukou.jukou_year == year
                               && jukou.jukou_kai == kai 
-                              && MoushikomiKubun.Shinki.Equals(jukou));
+                              && MoushikomiKubun.SaiJuken.Equals(jukou));
         }
 
         /// <summary>入力チェック</summary>
