@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.ServiceModel;
 using System.Windows.Forms;
 using KikanginoushaClient.Service;
 using KikanginoushaCommon.Entities;
@@ -12,6 +13,8 @@ namespace KikanginoushaClient
     /// </summary>
     public class FormBase : Form
     {
+        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
+
         public static readonly Color BackColorNormal = SystemColors.Window;
         public static readonly Color BackColorWarning = Color.MistyRose;
 
@@ -33,6 +36,29 @@ namespace KikanginoushaClient
         public FormBase(M_LOGIN loginOperator, int user_id) : this(new ServerService(loginOperator))
         {
             currentUser = service.GetUser(user_id);
+        }
+
+        /// <summary>
+        /// Makes a call to the server: one that cannot reach it shows ErrorDialog, any other failure
+        /// is logged and shown with the message. Gives whether the call went through.
+        /// </summary>
+        protected bool callServer(Action call, string errorMessage)
+        {
+            try
+            {
+                call();
+                return true;
+            }
+            catch (CommunicationException exception)
+            {
+                new ErrorDialog(exception).ShowDialog();
+            }
+            catch (Exception exception)
+            {
+                logger.Error(exception);
+                Messages.ShowErrorMessageBox(errorMessage);
+            }
+            return false;
         }
 
         /// <summary>

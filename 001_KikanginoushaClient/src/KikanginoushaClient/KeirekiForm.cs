@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using System.ServiceModel;
 using System.Windows.Forms;
 using KikanginoushaClient.Company;
 using KikanginoushaClient.Domain;
@@ -11,7 +10,6 @@ using KikanginoushaClient.Honbu;
 using KikanginoushaCommon;
 using KikanginoushaCommon.Entities;
 using KikanginoushaCommon.Model;
-using NLog;
 
 namespace KikanginoushaClient
 {
@@ -20,8 +18,6 @@ namespace KikanginoushaClient
     /// </summary>
     public class KeirekiForm : FormBase
     {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
-
         /// <summary>
         /// Years looked back from the filter date, in the order of cmbPeriod's items.
         /// </summary>
@@ -195,21 +191,7 @@ namespace KikanginoushaClient
 
         private void loadList()
         {
-            try
-            {
-                keirekiList = service.GetUserKeirekiList(currentUser.user_id);
-            }
-            catch (CommunicationException exception)
-            {
-                new ErrorDialog(exception).ShowDialog();
-                return;
-            }
-            catch (Exception exception)
-            {
-                logger.Error(exception);
-                Messages.ShowErrorMessageBox(Messages.ErrorGet);
-                return;
-            }
+            if (!callServer(() => keirekiList = service.GetUserKeirekiList(currentUser.user_id), Messages.ErrorGet)) return;
             duplicationMap.update(keirekiList);
             lbDuplicate.Visible = duplicationMap.HasDuplicate;
             showRows();
@@ -399,26 +381,19 @@ namespace KikanginoushaClient
             };
             fill(keireki);
             SetMonths(keireki);
-            try
+            if (callServer(() =>
+                {
+                    if (current == null)
+                    {
+                        service.CreateUserKeireki(keireki);
+                    }
+                    else
+                    {
+                        service.UpdateUserKeireki(keireki);
+                    }
+                }, Messages.ErrorSave))
             {
-                if (current == null)
-                {
-                    service.CreateUserKeireki(keireki);
-                }
-                else
-                {
-                    service.UpdateUserKeireki(keireki);
-                }
                 Messages.ShowInfomationMessageBox(Messages.InfoSaved);
-            }
-            catch (CommunicationException exception)
-            {
-                new ErrorDialog(exception).ShowDialog();
-            }
-            catch (Exception exception)
-            {
-                logger.Error(exception);
-                Messages.ShowErrorMessageBox(Messages.ErrorSave);
             }
             loadList();
 
@@ -434,19 +409,9 @@ namespace KikanginoushaClient
         {
             if (current == null || !isChangeable()) return;
             if (!Messages.ShowConfirmMessageBox(Messages.QuestionDeleteKeirekiRow)) return;
-            try
+            if (callServer(() => service.DeleteUserKeireki(current.id), Messages.ErrorDelete))
             {
-                service.DeleteUserKeireki(current.id);
                 Messages.ShowInfomationMessageBox(Messages.InfoDelete);
-            }
-            catch (CommunicationException exception)
-            {
-                new ErrorDialog(exception).ShowDialog();
-            }
-            catch (Exception exception)
-            {
-                logger.Error(exception);
-                Messages.ShowErrorMessageBox(Messages.ErrorDelete);
             }
             loadList();
         }
@@ -475,19 +440,9 @@ namespace KikanginoushaClient
             {
                 current.Unlock();
             }
-            try
+            if (callServer(() => service.UpdateKeireki(new List<T_KEIREKI> { current }), Messages.ErrorSave))
             {
-                service.UpdateKeireki(new List<T_KEIREKI> { current });
                 Messages.ShowInfomationMessageBox(Messages.InfoSaved);
-            }
-            catch (CommunicationException exception)
-            {
-                new ErrorDialog(exception).ShowDialog();
-            }
-            catch (Exception exception)
-            {
-                logger.Error(exception);
-                Messages.ShowErrorMessageBox(Messages.ErrorSave);
             }
             loadList();
         }

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.ServiceModel;
 using System.Windows.Forms;
 using KikanginoushaClient.Company;
 using KikanginoushaCommon;
 using KikanginoushaCommon.Entities;
-using NLog;
 
 namespace KikanginoushaClient
 {
@@ -16,8 +14,6 @@ namespace KikanginoushaClient
     /// </summary>
     public class ShikakuForm : FormBase
     {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
-
         /// <summary>
         /// The row being edited; null while a new row is being entered.
         /// </summary>
@@ -64,22 +60,8 @@ namespace KikanginoushaClient
 
         private void loadList()
         {
-            List<T_SHIKAKU> list;
-            try
-            {
-                list = service.GetUserShikakuList(currentUser.user_id);
-            }
-            catch (CommunicationException exception)
-            {
-                new ErrorDialog(exception).ShowDialog();
-                return;
-            }
-            catch (Exception exception)
-            {
-                logger.Error(exception);
-                Messages.ShowErrorMessageBox(Messages.ErrorGet);
-                return;
-            }
+            List<T_SHIKAKU> list = null;
+            if (!callServer(() => list = service.GetUserShikakuList(currentUser.user_id), Messages.ErrorGet)) return;
 
             dgvShikaku.Rows.Clear();
             foreach (var s in list)
@@ -165,26 +147,19 @@ namespace KikanginoushaClient
             shikaku.shikaku_shutoku = dtShutoku.DateValue.Value;
             shikaku.shikaku_kigen = dtKigen.DateValue;
             if (shikaku.attachment == null) shikaku.attachment = "";
-            try
+            if (callServer(() =>
+                {
+                    if (current == null)
+                    {
+                        service.CreateUserShikaku(shikaku);
+                    }
+                    else
+                    {
+                        service.UpdateUserShikaku(shikaku);
+                    }
+                }, Messages.ErrorSave))
             {
-                if (current == null)
-                {
-                    service.CreateUserShikaku(shikaku);
-                }
-                else
-                {
-                    service.UpdateUserShikaku(shikaku);
-                }
                 Messages.ShowInfomationMessageBox(Messages.InfoSaved);
-            }
-            catch (CommunicationException exception)
-            {
-                new ErrorDialog(exception).ShowDialog();
-            }
-            catch (Exception exception)
-            {
-                logger.Error(exception);
-                Messages.ShowErrorMessageBox(Messages.ErrorSave);
             }
             loadList();
         }
@@ -192,19 +167,9 @@ namespace KikanginoushaClient
         private void btnDelete_Click(object sender, EventArgs e)
         {
             if (current == null || !Messages.ShowConfirmMessageBox(Messages.QuestionDeleteShikakuRow)) return;
-            try
+            if (callServer(() => service.DeleteUserShikaku(current.id), Messages.ErrorDelete))
             {
-                service.DeleteUserShikaku(current.id);
                 Messages.ShowInfomationMessageBox(Messages.InfoDelete);
-            }
-            catch (CommunicationException exception)
-            {
-                new ErrorDialog(exception).ShowDialog();
-            }
-            catch (Exception exception)
-            {
-                logger.Error(exception);
-                Messages.ShowErrorMessageBox(Messages.ErrorDelete);
             }
             loadList();
         }
