@@ -63,9 +63,9 @@ namespace KikanginoushaTests
         /// <summary>
         /// Calls a handler of the form, as the event it is wired to would.
         /// </summary>
-        internal static void Handle(Form form, string handler)
+        internal static void Handle(Form form, string handler, EventArgs args = null)
         {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, args ?? EventArgs.Empty });
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using KikanginoushaClient;
 using KikanginoushaClient.Honbu;
@@ -64,6 +65,15 @@ namespace KikanginoushaTests
                 Assert.Equal(new[] { Messages.InfoSaved }, Save(form, "951001-00002"));
                 var saved = service.GetJukou(jukou.jukou_id);
                 Assert.Equal(new object[] { "951001-00002", JuryoKubun.Received, NyukinKubun.OK }, new object[] { saved.jukou_num, saved.juryou_kubun, saved.nyukin_chk });
+
+                // The applicant's qualifications and work history open over the form and are disposed once closed.
+                var shown = new System.Collections.Generic.List<Form>();
+                foreach (var link in new[] { "btnShowShikaku_LinkClicked", "btnShowKeireki_LinkClicked" })
+                {
+                    FormDriver.Messages(() => FormDriver.Handle(form, link, new LinkLabelLinkClickedEventArgs(null)), dialog: d => { shown.Add(d); d.Close(); });
+                }
+                Assert.Equal(new[] { "ShikakuForm", "KeirekiForm" }, shown.Distinct().Select(d => d.GetType().Name));
+                Assert.All(shown, d => Assert.True(d.IsDisposed));
                 form.Close();
             }
         }

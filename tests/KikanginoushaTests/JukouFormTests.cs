@@ -106,16 +106,25 @@ namespace KikanginoushaTests
         }
     
         /// <summary>
-        /// Clicks the export button and answers its dialog with a new folder; gives that folder.
+        /// Clicks the export button and answers its dialog with a folder that does not exist, then
+        /// with a new folder; gives that folder.
         /// </summary>
         private static string Export(Form form)
         {
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid())).FullName;
+            Form shown = null;
+            System.Collections.Generic.List<string> refused = null;
             FormDriver.Click(form, "btnExport", DialogResult.OK, dialog =>
             {
+                shown = dialog;
+                FormDriver.Field<TextBox>(dialog, "txtOutputFolder").Text = folder + "-none";
+                refused = FormDriver.Click(dialog, "btnOk");
                 FormDriver.Field<TextBox>(dialog, "txtOutputFolder").Text = folder;
                 dialog.DialogResult = DialogResult.OK;
             });
+            Assert.Equal(new[] { Messages.InputError }, refused);
+            // Under Mono an undisposed dialog that owns the message box ends the program once both are finalized.
+            Assert.True(shown.IsDisposed);
             return folder;
         }
 

@@ -222,7 +222,7 @@ namespace KikanginoushaClient
                 return;
             }
 
-            var dlg = new ExportDialog(currentJukou, keirekiExportType);
+            using var dlg = new ExportDialog(currentJukou, keirekiExportType);
             
             if (dlg.ShowDialog() != DialogResult.OK)
             {

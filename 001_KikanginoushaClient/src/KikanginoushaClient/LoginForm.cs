@@ -64,7 +64,7 @@ namespace KikanginoushaClient
         private void btnNewCompany_Click(object sender, EventArgs e)
         {
             // NewCompanyForm saves the registered user name; it is shown here when the form closes.
-            new NewCompanyForm(new ServerService(), (s, args) => txtUsername.Text = MyConfigurationManager.LoadUsername()).ShowDialog(this);
+            using (var form = new NewCompanyForm(new ServerService(), (s, args) => txtUsername.Text = MyConfigurationManager.LoadUsername())) form.ShowDialog(this);
         }
 
         private void InitializeComponent()

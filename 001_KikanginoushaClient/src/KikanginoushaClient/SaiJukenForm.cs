@@ -266,7 +266,7 @@ namespace KikanginoushaClient
                 return;
             }
 
-            var dialog = new ExportDialog(currentJukou);
+            using var dialog = new ExportDialog(currentJukou);
             if (dialog.ShowDialog() != DialogResult.OK)
             {
                 return;

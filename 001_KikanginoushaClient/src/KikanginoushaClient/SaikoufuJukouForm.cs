@@ -228,7 +228,7 @@ namespace KikanginoushaClient
                 keirekiStatus = ExportKeireki.NG_LackRequiredMonth;
             }
 
-            var exportDialog = new ExportDialog(currentJukou, keirekiStatus);
+            using var exportDialog = new ExportDialog(currentJukou, keirekiStatus);
             if (exportDialog.ShowDialog() != DialogResult.OK)
             {
                 return;

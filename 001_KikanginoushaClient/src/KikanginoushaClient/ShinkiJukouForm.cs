@@ -246,7 +246,7 @@ namespace KikanginoushaClient
             }
             /* ▲▲▲ 開催日データ存在確認 ▲▲▲ */
 
-            ExportDialog dialog = new ExportDialog(this.currentJukou, kireki);
+            using var dialog = new ExportDialog(this.currentJukou, kireki);
             if (dialog.ShowDialog() != DialogResult.OK)
                 return;
 

@@ -330,7 +330,7 @@ namespace KikanginoushaClient
             }
 
             // 出力種別の選択
-            ExportDialog dialog = new ExportDialog(currentJukou, keirekiPrintInfo);
+            using var dialog = new ExportDialog(currentJukou, keirekiPrintInfo);
             var result = dialog.ShowDialog();
             if (result != DialogResult.OK) return;
 

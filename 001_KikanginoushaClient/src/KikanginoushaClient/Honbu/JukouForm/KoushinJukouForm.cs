@@ -116,7 +116,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
                 return;
             }
 
-            var dialog = new ExportDialog(currentJukou);
+            using var dialog = new ExportDialog(currentJukou);
             if (dialog.ShowDialog() != DialogResult.OK)
             {
                 return;
@@ -225,13 +225,13 @@ namespace KikanginoushaClient.Honbu.JukouForm
 
         private void btnShowKeireki_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            var form = new KeirekiForm(loginOperator, currentUser.user_id, null);
+            using var form = new KeirekiForm(loginOperator, currentUser.user_id, null);
             form.ShowDialog();
         }
 
         private void btnShowShikaku_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            var form = new ShikakuForm(loginOperator, currentUser.user_id, null);
+            using var form = new ShikakuForm(loginOperator, currentUser.user_id, null);
             form.ShowDialog();
         }
 

@@ -126,7 +126,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
                 return;
             }
 
-            var dialog = new ExportDialog(currentJukou);
+            using var dialog = new ExportDialog(currentJukou);
             if (dialog.ShowDialog() != form.DialogResult.OK)
             {
                 return;
@@ -238,14 +238,14 @@ namespace KikanginoushaClient.Honbu.JukouForm
 
         private void btnShowKeireki_LinkClicked(object sender, form.LinkLabelLinkClickedEventArgs e)
         {
-            var keirekiForm = new KeirekiForm(loginOperator, currentUser.user_id, null);
+            using var keirekiForm = new KeirekiForm(loginOperator, currentUser.user_id, null);
             // Modal; this screen does not reload its data after the dialog closes.
             keirekiForm.ShowDialog();
         }
 
         private void btnShowShikaku_LinkClicked(object sender, form.LinkLabelLinkClickedEventArgs e)
         {
-            var shikakuForm = new ShikakuForm(loginOperator, currentUser.user_id, null);
+            using var shikakuForm = new ShikakuForm(loginOperator, currentUser.user_id, null);
             shikakuForm.ShowDialog();
         }
     }

@@ -118,7 +118,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
                 return;
             }
 
-            ExportDialog dialog = new ExportDialog(currentJukou);
+            using var dialog = new ExportDialog(currentJukou);
             if (dialog.ShowDialog() != DialogResult.OK) {
                 return;
             }
@@ -208,11 +208,11 @@ namespace KikanginoushaClient.Honbu.JukouForm
         }
 
         private void btnShowShikaku_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-            new ShikakuForm(loginOperator, currentUser.user_id).ShowDialog();
+            using (var form = new ShikakuForm(loginOperator, currentUser.user_id)) form.ShowDialog();
         }
 
         private void btnShowKeireki_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-            new KeirekiForm(loginOperator, currentUser.user_id).ShowDialog();
+            using (var form = new KeirekiForm(loginOperator, currentUser.user_id)) form.ShowDialog();
         }
 
         // private methods
