@@ -64,6 +64,10 @@ namespace KikanginoushaTests
             var summary = new KeirekiSummary(list, new ShokuchouJukouDate((DateTime?)null));
             Assert.True(summary.HasDuplicate);
             Assert.Equal(1m, summary.HskMonth.Value);
+
+            // Two records that fill their own span make no duplicate of a later one that overlaps them.
+            var later = Keireki(new DateTime(2020, 1, 20), new DateTime(2020, 3, 31), 1, 0, 0.1m);
+            Assert.False(new DuplicateKeirekiPeriod(later, new List<T_KEIREKI> { a, b, later }).HasDuplicate);
         }
 
         [Fact]
@@ -89,6 +93,7 @@ namespace KikanginoushaTests
             Assert.Throws<SignatureVerificationException>(() => provider.GetLoginId(forged));
             Assert.Throws<InvalidTokenException>(() => provider.GetLoginId(null));
             Assert.Throws<InvalidTokenException>(() => provider.GetLoginId(new MyToken { Token = "nodot" }));
+            Assert.Throws<InvalidTokenException>(() => provider.GetLoginId(new MyToken { Token = "signature.a" }));
         }
 
         [Fact]

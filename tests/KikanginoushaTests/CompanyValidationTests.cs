@@ -68,6 +68,7 @@ namespace KikanginoushaTests
 
                 enter("newuser", "pass1234", "pass1234");
                 Assert.False(validate().Failure);
+                Assert.All(new[] { "txtPassword", "txtPassCnfrm" }, name => Assert.Equal('*', text(form, name).PasswordChar));
             }
         }
 

@@ -58,6 +58,9 @@ namespace KikanginoushaTests
             {
                 var jukou = Filed(kinds[i]);
                 var form = FormDriver.Open(() => forms[i](jukou));
+                // An entry in the head-office fields alone is an edit: closing asks first.
+                FormDriver.Field<honbuInput>(form, "honbuInput").txtJukouNum.Text = "951001-00002";
+                Assert.Equal(new[] { Messages.QuestionClose }, FormDriver.Messages(form.Close, DialogResult.No));
                 if (kinds[i] != MoushikomiKubun.Koushin)
                 {
                     Assert.Equal(new[] { Messages.InputError }, Save(form, "95100100002"));
@@ -74,6 +77,12 @@ namespace KikanginoushaTests
                 }
                 Assert.Equal(new[] { "ShikakuForm", "KeirekiForm" }, shown.Distinct().Select(d => d.GetType().Name));
                 Assert.All(shown, d => Assert.True(d.IsDisposed));
+                if (kinds[i] == MoushikomiKubun.SaiJuken)
+                {
+                    // A server call that fails once the export dialog is confirmed is reported.
+                    ((FormBase)form).service.Dispose();
+                    Assert.Equal(new[] { Messages.ErrorDownloadPdf }, FormDriver.Click(form, "btnExport", dialog: d => d.DialogResult = DialogResult.OK));
+                }
                 form.Close();
             }
         }

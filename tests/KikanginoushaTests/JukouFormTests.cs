@@ -77,6 +77,9 @@ namespace KikanginoushaTests
             Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(first, "btnSave"));
             var saved = new ServerService(login).GetJukouList(user.user_id).Single(j => j.jukou_year == 2090);
             Assert.Equal(new object[] { MoushikomiKubun.SaiJuken.Kubun, 2089, "891001-00001" }, new object[] { saved.moushikomi_kubun, saved.saijuken_year, saved.saijuken_jukou_num });
+            // A server call that fails once the export dialog is confirmed is reported.
+            first.service.Dispose();
+            Assert.Equal(new[] { Messages.ErrorDownloadPdf }, FormDriver.Click(first, "btnExport", dialog: d => d.DialogResult = DialogResult.OK));
             first.Close();
             var second = fill();
             Assert.Equal(new[] { Messages.WarnSaveDuplicate }, FormDriver.Click(second, "btnSave"));
@@ -92,12 +95,22 @@ namespace KikanginoushaTests
             FormDriver.Handle(form, "cmbJukouKai_SelectionChangeCommitted");
             FormDriver.Field<ComboBox>(form, "cmbJukouKubun").SelectedValue = JukouKubun.Hsk;
             FormDriver.Handle(form, "cmbJukouKubun_SelectionChangeCommitted");
+            // The session of the same number in next year lists that year's venues.
+            FormDriver.Field<ComboBox>(form, "cmbJukouYear").SelectedValue = DateTime.Today.Year + 1;
+            FormDriver.Handle(form, "cmbJukouYear_SelectionChangeCommitted");
+            FormDriver.Field<ComboBox>(form, "cmbJukouKai").SelectedValue = 1;
+            FormDriver.Handle(form, "cmbJukouKai_SelectionChangeCommitted");
             var kaijou = FormDriver.Field<ComboBox>(form, "cmbKaijou");
             Assert.Equal(new[] { 1, 2 }, kaijou.Items.Cast<System.Collections.Generic.KeyValuePair<int, string>>().Select(i => i.Key).OrderBy(k => k).ToArray());
             kaijou.SelectedValue = 2;
             FormDriver.Field<TextBox>(form, "txtShuryouNum").Text = "261001-00001";
             ChoosePhoto(form);
+            // The photo fails after the record is created; the next save stores the photo in that record.
+            File.Delete(Path.Combine(Path.GetTempPath(), "photo-test.png"));
+            Assert.Equal(new[] { Messages.ErrorSave }, FormDriver.Click(form, "btnSave"));
+            ChoosePhoto(form);
             Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(form, "btnSave"));
+            Assert.Single(new ServerService(login).GetJukouList(user.user_id), j => j.Is(MoushikomiKubun.Koushin) && j.jukou_year == DateTime.Today.Year + 1);
 
             var pdfs = Directory.GetFiles(Export(form));
             Assert.Equal(2, pdfs.Length);
@@ -105,6 +118,25 @@ namespace KikanginoushaTests
             form.Close();
         }
     
+        [Fact]
+        public void EachFormClosesWhenTheApplicantsDataCannotBeRead()
+        {
+            var user = new ServerService(login).GetUsersByCompany(1).First();
+            var forms = new Func<FormBase>[]
+            {
+                () => new ShinkiJukouForm(login, user.user_id), () => new SaiJukenForm(login, user.user_id),
+                () => new KoushinJukouForm(login, user.user_id), () => new SaikoufuJukouForm(login, user.user_id),
+                () => new TenkenShinkiForm(login, user.user_id),
+            };
+            foreach (var create in forms)
+            {
+                var form = create();
+                form.service.Dispose();
+                Assert.Equal(new[] { Messages.ErrorGet }, FormDriver.Messages(() => { form.Show(); Application.DoEvents(); }));
+                Assert.True(form.IsDisposed);
+            }
+        }
+
         /// <summary>
         /// Clicks the export button and answers its dialog with a folder that does not exist, then
         /// with a new folder; gives that folder.

@@ -69,7 +69,10 @@ namespace KikanginoushaClient
             }
             catch (Exception ex)
             {
+                logger.Error(ex);
                 Messages.ShowErrorMessageBox(Messages.ErrorGet);
+                // Without the applicant's data the form cannot be used.
+                Close();
                 return;
             }
 
@@ -113,6 +116,8 @@ namespace KikanginoushaClient
 
         private void KoushinJukouForm_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown even when Load has closed the form.
+            if (keirekiSummary == null) return;
             setJukouData();
             hasChanged = false;
             // Setting the controls in setJukouData raises the change handlers wired in the
@@ -326,6 +331,8 @@ namespace KikanginoushaClient
                     // The record returned by the service replaces the local one, so later saves,
                     // the photo and exports use it.
                     currentJukou = service.CreateJukou(currentJukou);
+                    // The record exists from here on, even if saving the photo fails.
+                    isNew = false;
                 }
                 else
                 {
@@ -474,8 +481,9 @@ namespace KikanginoushaClient
             cmbJukouKai.Initialize(kaisaiDict);
 
             // Venues depend on the session, so the old list is dropped and a venue must be picked
-            // again.
+            // again, after a session of the new year is picked, even the same number as before.
             cmbKaijou.DataSource = null;
+            selectedJukouKai = -1;
         }
 
         private void cmbJukouKai_SelectionChangeCommitted(object sender, EventArgs e)

@@ -70,6 +70,8 @@ namespace KikanginoushaClient
             catch (Exception)
             {
                 Messages.ShowErrorMessageBox(Messages.ErrorGet);
+                // Without the applicant's data the form cannot be used.
+                Close();
                 return;
             }
 
@@ -97,6 +99,8 @@ namespace KikanginoushaClient
 
         private void SaiJukenForm_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown even when Load has closed the form.
+            if (keirekiSummary == null) return;
             updateStatus();
             setJukouData();
             // Filling the controls in setJukouData raises their change events, which set
@@ -272,16 +276,16 @@ namespace KikanginoushaClient
                 return;
             }
             
-            Kaisai kaisaiData = service.GetKaisaiData(currentJukou);
-            // Stops before any file work when no matching session record exists.
-            if (kaisaiData == null)
-            {
-                Messages.ShowWarnMessageBox(Messages.WarnNotFoundKaisaiData);
-                return;
-            }
-
             try
             {
+                Kaisai kaisaiData = service.GetKaisaiData(currentJukou);
+                // Stops before any file work when no matching session record exists.
+                if (kaisaiData == null)
+                {
+                    Messages.ShowWarnMessageBox(Messages.WarnNotFoundKaisaiData);
+                    return;
+                }
+
                 btnExport.Enabled = false;
                 Cursor.Current = Cursors.WaitCursor;
                 if (dialog.ExportType.HasFlag(ExportType.EntrySheet))
@@ -533,6 +537,8 @@ namespace KikanginoushaClient
             {
                 return;
             }
+            // Confirmed already: FormClosing does not ask again.
+            hasChanged = false;
             Close();
         }
 

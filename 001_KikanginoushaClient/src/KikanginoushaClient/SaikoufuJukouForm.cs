@@ -72,6 +72,8 @@ namespace KikanginoushaClient
             catch (Exception)
             {
                 Messages.ShowErrorMessageBox(Messages.ErrorGet);
+                // Without the applicant's data the form cannot be used.
+                Close();
                 return;
             }
 
@@ -118,6 +120,8 @@ namespace KikanginoushaClient
 
         private void SaikoufuJukouForm_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown even when Load has closed the form.
+            if (keirekiSummary == null) return;
             setJukouData();
             // Filling the controls raises ValueChanged, which calls inputValueChanged. The flag is
             // reset here so that loading alone does not count as an edit.
@@ -280,10 +284,13 @@ namespace KikanginoushaClient
             this.currentJukou.shokuchou_month_hyj = this.keirekiSummary.HyjShokuchou.Value;
 
             this.currentJukou.moushikomi_kubun = MoushikomiKubun.SaiKoufu.Kubun;
-            // checkDuplicate compares against this year, so the year stored here and the year
-            // compared there must stay the same rule.
-            this.currentJukou.jukou_year = DateTime.Today.Year;
-            this.currentJukou.jukou_kai = 1;
+            // checkDuplicate compares against this year, so the year stored for a new application
+            // and the year compared there must stay the same rule; an update keeps its year.
+            if (isNew)
+            {
+                this.currentJukou.jukou_year = DateTime.Today.Year;
+                this.currentJukou.jukou_kai = 1;
+            }
             this.currentJukou.jukou_kubun = (int)this.cmbJukouKubun.SelectedValue;
             this.currentJukou.shuryou_num = txtShuryouNum.Text;
             this.currentJukou.hsk_ymd = cdbHskShuryou.DateValue;
@@ -313,6 +320,8 @@ namespace KikanginoushaClient
                     // The entity returned by the service replaces currentJukou. The photo is saved
                     // afterwards so it receives that returned object.
                     currentJukou = service.CreateJukou(currentJukou);
+                    // The record exists from here on, even if saving the photo fails.
+                    isNew = false;
                 }
                 else
                 {

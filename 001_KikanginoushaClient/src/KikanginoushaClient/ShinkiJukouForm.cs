@@ -105,6 +105,8 @@ namespace KikanginoushaClient
 			catch (Exception)
 			{
                 Messages.ShowErrorMessageBox(Messages.ErrorGet);
+                // Without the applicant's data the form cannot be used.
+                Close();
                 return;
 			}
 
@@ -131,6 +133,8 @@ namespace KikanginoushaClient
         /// </summary>
         private void ShinkiJukouForm_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown even when Load has closed the form.
+            if (keirekiSummary == null) return;
             setJukouData();
 
             hasChanged = false;
@@ -470,6 +474,8 @@ namespace KikanginoushaClient
             if (hasChanged && !Messages.ShowConfirmMessageBox(Messages.QuestionClose))
                 return;
 
+            // Confirmed already: FormClosing does not ask again.
+            hasChanged = false;
             this.Close();
         }
         private void cmbShuryouKubun_SelectedIndexChanged(object sender, EventArgs e)

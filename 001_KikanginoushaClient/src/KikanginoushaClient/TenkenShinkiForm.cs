@@ -125,6 +125,8 @@ namespace KikanginoushaClient
             catch (Exception)
             {
                 Messages.ShowErrorMessageBox(Messages.ErrorGet);
+                // Without the applicant's data the form cannot be used.
+                Close();
                 return;
             }
 
@@ -186,6 +188,8 @@ namespace KikanginoushaClient
         /// </remarks>
         private void TenkenShinkiForm_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown even when Load has closed the form.
+            if (keirekiSummary == null) return;
             // setJukouData writes into controls whose change events call inputValueChanged, so
             // hasChanged must be cleared after it. Otherwise every freshly opened form would count
             // as edited.
@@ -606,6 +610,8 @@ namespace KikanginoushaClient
         {
             if (hasChanged && !Messages.ShowConfirmMessageBox(Messages.QuestionClose)) return;
 
+            // Confirmed already: FormClosing does not ask again.
+            hasChanged = false;
             // フォームを閉じる
             Close();
         }

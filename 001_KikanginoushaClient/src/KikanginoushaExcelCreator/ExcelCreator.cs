@@ -576,7 +576,7 @@ namespace KikanginoushaExcelCreator
             sheet.Cells["F14"].Value = companyName;
             sheet.Cells["V15"].Value = companyBranch;
             // メール送信可否
-            sheet.Cells["AD15"].Value = "（" + EmailKubun.ToName(jukou.email_kubun) + "） " + mailAddress;
+            sheet.Cells["AD15"].Value = "（" + mailKubunText + "） " + mailAddress;
 
             // 会社の住所
             sheet.Cells["G16"].Value = companyPostcode;

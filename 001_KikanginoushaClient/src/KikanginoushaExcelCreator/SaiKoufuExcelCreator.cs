@@ -99,7 +99,7 @@ namespace KikanginoushaExcelCreator
 			}
 			sheet.Cells["F12"].Value = companyName;
 			sheet.Cells["Y13"].Value = companyBranch;
-			sheet.Cells["AF16"].Value = "（" + EmailKubun.ToName(jukou.email_kubun) + "）";
+			sheet.Cells["AF16"].Value = "（" + mailKubunText + "）";
 			sheet.Cells["AF17"].Value = mailAddress;
 			sheet.Cells["G14"].Value = companyPostcode;
 			sheet.Cells["F15"].Value = companyAddress;

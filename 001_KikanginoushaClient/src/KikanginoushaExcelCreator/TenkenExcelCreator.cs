@@ -129,7 +129,7 @@ namespace KikanginoushaExcelCreator {
 			sheet.Cells["AT15"].Value = companyFax;
 			sheet.Cells["G17"].Value = companyPostcode;
 			sheet.Cells["F18"].Value = companyAddress;
-			sheet.Cells["AJ18"].Value = "（" + EmailKubun.ToName(jukou.email_kubun) + "） " + mailAddress;
+			sheet.Cells["AJ18"].Value = "（" + mailKubunText + "） " + mailAddress;
 			sheet.Cells["F22"].Value = jukou.nyukin_chk == NyukinKubun.OK ? "確認済" : "";
 			sheet.Cells["J22"].Value = jukou.shibu;
 			sheet.Cells["P22"].Value = jukou.jukou_num;

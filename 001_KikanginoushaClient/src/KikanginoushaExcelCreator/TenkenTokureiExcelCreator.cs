@@ -90,7 +90,7 @@ namespace KikanginoushaExcelCreator
             sheet.Cells["F18"].Value = companyAddress;
             // The e-mail type and the address share one cell here, while the reissue form uses
             // two.
-            sheet.Cells["AJ18"].Value = "（" + EmailKubun.ToName(jukou.email_kubun) + "） " + mailAddress;
+            sheet.Cells["AJ18"].Value = "（" + mailKubunText + "） " + mailAddress;
             sheet.Cells["E22"].Value = jukou.nyukin_chk == NyukinKubun.OK ? "確認済" : "";
             sheet.Cells["I22"].Value = jukou.shibu;
             sheet.Cells["P22"].Value = jukou.jukou_num;

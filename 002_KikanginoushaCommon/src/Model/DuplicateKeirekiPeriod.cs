@@ -52,7 +52,8 @@ namespace KikanginoushaCommon.Model
                 var rensoJuuHiritsuDays = slice.Sum(JujiHiritsuDays);
 
                 // 連続する全体の期間の作業実績日数が、実日数以上の場合は
-                if (rensoJuuHiritsuDays >= rensoDays)
+                // (a run of other entries alone does not make this entry a duplicate)
+                if (rensoJuuHiritsuDays >= rensoDays && slice.Contains(self))
                 {
                     Duplicated = slice;
                     return;

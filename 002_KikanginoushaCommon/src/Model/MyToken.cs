@@ -61,7 +61,15 @@ namespace KikanginoushaCommon.Model
                 throw new InvalidTokenException($"Token={token}");
             }
 
-            var decoded = decode(splited[1]);
+            string decoded;
+            try
+            {
+                decoded = decode(splited[1]);
+            }
+            catch (FormatException)
+            {
+                throw new InvalidTokenException($"Token={token}");
+            }
             if (! verify(decoded, splited[0]))
             {
                 throw new SignatureVerificationException($"Token={token}");
@@ -82,7 +90,8 @@ namespace KikanginoushaCommon.Model
             if (mod != 0)
             {
                 // A remainder of 2 needs "==" and 3 needs "="; a remainder of 1 cannot be valid
-                // Base64 and makes FromBase64String throw.
+                // Base64 and makes FromBase64String throw, which GetLoginId reports as an
+                // invalid token.
                 mod = 4 - mod;
             }
             var decoded = Encoding.UTF8.GetString(Convert.FromBase64String(encodedPayload + new string('=', mod)));
@@ -97,7 +106,7 @@ namespace KikanginoushaCommon.Model
 
         private string hash(string payload, string salt)
         {
-            var sha256 = new SHA256CryptoServiceProvider();
+            using var sha256 = new SHA256CryptoServiceProvider();
             // ASCII encoding replaces non-ASCII characters in the salt with '?', so such salts
             // must be avoided to keep signatures distinct.
             var bytes = Encoding.ASCII.GetBytes(salt + payload);

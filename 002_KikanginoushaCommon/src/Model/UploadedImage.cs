@@ -42,7 +42,7 @@ namespace KikanginoushaCommon.Model
         public byte[] Read()
         {
             byte[] base64_binary;
-            using (var stream = new FileStream(ImagePath, FileMode.Open))
+            using (var stream = new FileStream(ImagePath, FileMode.Open, FileAccess.Read))
             {
                 base64_binary = new byte[stream.Length];
                 stream.Read(base64_binary, 0, base64_binary.Length);

@@ -291,6 +291,7 @@ namespace KikanginoushaClient.Company
             txtPassCnfrm.Margin = new Padding(15, 3, 0, 0);
             txtPassCnfrm.MaxLength = 30;
             txtPassCnfrm.Name = "txtPassCnfrm";
+            txtPassCnfrm.PasswordChar = '*';
             txtPassCnfrm.Size = new Size(386, 23);
             txtPassCnfrm.TabIndex = 2;
             // 
@@ -303,6 +304,7 @@ namespace KikanginoushaClient.Company
             txtPassword.Margin = new Padding(15, 3, 0, 0);
             txtPassword.MaxLength = 30;
             txtPassword.Name = "txtPassword";
+            txtPassword.PasswordChar = '*';
             txtPassword.Size = new Size(386, 23);
             txtPassword.TabIndex = 1;
             txtPassword.TextChanged += new EventHandler(inputValueChanged);

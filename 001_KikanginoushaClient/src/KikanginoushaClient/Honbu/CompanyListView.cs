@@ -78,15 +78,16 @@ namespace KikanginoushaClient.Honbu
         }
 
         /// <summary>
-        /// Equality is decided by comparing hash codes, so two views count as equal when identifier
-        /// and update time format alike, even wrapping different entity objects.
+        /// Two views count as equal when identifier and update time are the same, even wrapping
+        /// different entity objects.
         /// </summary>
         public override bool Equals(object obj)
         {
             if (typeof(CompanyListView).IsInstanceOfType(obj) == false)
                 return false;
 
-            return this.GetHashCode() == obj.GetHashCode();
+            var other = ((CompanyListView)obj).company;
+            return company.company_id == other.company_id && company.update_date == other.update_date;
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KikanginoushaCommon.Entities;
@@ -10,6 +11,9 @@ namespace KikanginoushaClient.Honbu
     /// </summary>
     public class honbuInput : UserControl
     {
+        public delegate void ValueChangedHandler(object sender, EventArgs e);
+        public event ValueChangedHandler ValueChanged;
+
         public TextBox txtJukouNum;
         private ComboBox cmbUketuke;
         private ComboBox cmbNyukin;
@@ -32,6 +36,11 @@ namespace KikanginoushaClient.Honbu
             jukou.jukou_num = txtJukouNum.Text;
             jukou.juryou_kubun = cmbUketuke.SelectedIndex;
             jukou.nyukin_chk = cmbNyukin.SelectedIndex;
+        }
+
+        private void inputValueChanged(object sender, EventArgs e)
+        {
+            ValueChanged?.Invoke(this, e);
         }
 
         private void InitializeComponent()
@@ -58,6 +67,7 @@ namespace KikanginoushaClient.Honbu
             txtJukouNum.Name = "txtJukouNum";
             txtJukouNum.Size = new Size(150, 23);
             txtJukouNum.TabIndex = 0;
+            txtJukouNum.TextChanged += new EventHandler(inputValueChanged);
             // 
             // lbUketuke
             // 
@@ -80,6 +90,7 @@ namespace KikanginoushaClient.Honbu
             cmbUketuke.Name = "cmbUketuke";
             cmbUketuke.Size = new Size(130, 23);
             cmbUketuke.TabIndex = 1;
+            cmbUketuke.SelectedIndexChanged += new EventHandler(inputValueChanged);
             // 
             // lbNyukin
             // 
@@ -97,6 +108,7 @@ namespace KikanginoushaClient.Honbu
             cmbNyukin.Name = "cmbNyukin";
             cmbNyukin.Size = new Size(100, 23);
             cmbNyukin.TabIndex = 2;
+            cmbNyukin.SelectedIndexChanged += new EventHandler(inputValueChanged);
             // 
             // honbuInput
             // 

@@ -792,6 +792,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
             this.honbuInput.Name = "honbuInput";
             this.honbuInput.Size = new Size(720, 41);
             this.honbuInput.TabIndex = 0;
+            this.honbuInput.ValueChanged += new honbuInput.ValueChangedHandler(this.inputValueChanged);
             // 
             // btnShowShikaku
             // 

@@ -697,6 +697,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
             this.honbuInput.Name = "honbuInput";
             this.honbuInput.Size = new System.Drawing.Size(720, 41);
             this.honbuInput.TabIndex = 0;
+            this.honbuInput.ValueChanged += new KikanginoushaClient.Honbu.honbuInput.ValueChangedHandler(this.inputValueChanged);
             // 
             // btnShowShikaku
             // 

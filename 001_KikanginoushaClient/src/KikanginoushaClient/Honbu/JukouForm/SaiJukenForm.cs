@@ -132,10 +132,10 @@ namespace KikanginoushaClient.Honbu.JukouForm
                 return;
             }
 
-            service.GetKaisaiData(currentJukou);
-
             try
             {
+                service.GetKaisaiData(currentJukou);
+
                 btnExport.Enabled = false;
                 form.Cursor.Current = form.Cursors.WaitCursor;
 

@@ -192,7 +192,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
 
         /// <summary>
         /// Wired to TextChanged of the read-only year, round and certificate-number boxes and to
-        /// userView.ValueChanged.
+        /// userView.ValueChanged and honbuInput.ValueChanged.
         /// </summary>
         private void inputValueChanged(object sender, EventArgs e) {
             hasChanged = true;
@@ -829,6 +829,7 @@ namespace KikanginoushaClient.Honbu.JukouForm
             this.honbuInput.Name = "honbuInput";
             this.honbuInput.Size = new Size(720, 41);
             this.honbuInput.TabIndex = 0;
+            this.honbuInput.ValueChanged += new honbuInput.ValueChangedHandler(this.inputValueChanged);
             // 
             // tableLayoutPanel1
             // 
