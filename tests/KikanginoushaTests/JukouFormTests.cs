@@ -18,12 +18,16 @@ namespace KikanginoushaTests
     {
         private static readonly M_LOGIN login = new ServerService().Login("company1", "company1234");
 
-        private static void ChoosePhoto(Form form)
+        /// <summary>
+        /// Chooses a new photo file in the form's photo view; gives its path.
+        /// </summary>
+        private static string ChoosePhoto(Form form)
         {
             var photo = Path.Combine(Path.GetTempPath(), "photo-test.png");
             using (var bitmap = new System.Drawing.Bitmap(30, 40)) bitmap.Save(photo);
             var photoView = FormDriver.Field<JukouFormPhoto>(form, "photoView");
             typeof(JukouFormPhoto).GetMethod("setImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(photoView, new object[] { photo });
+            return photo;
         }
 
         [Fact]
@@ -104,9 +108,8 @@ namespace KikanginoushaTests
             Assert.Equal(new[] { 1, 2 }, kaijou.Items.Cast<System.Collections.Generic.KeyValuePair<int, string>>().Select(i => i.Key).OrderBy(k => k).ToArray());
             kaijou.SelectedValue = 2;
             FormDriver.Field<TextBox>(form, "txtShuryouNum").Text = "261001-00001";
-            ChoosePhoto(form);
             // The photo fails after the record is created; the next save stores the photo in that record.
-            File.Delete(Path.Combine(Path.GetTempPath(), "photo-test.png"));
+            File.Delete(ChoosePhoto(form));
             Assert.Equal(new[] { Messages.ErrorSave }, FormDriver.Click(form, "btnSave"));
             ChoosePhoto(form);
             Assert.Equal(new[] { Messages.InfoSaved }, FormDriver.Click(form, "btnSave"));
